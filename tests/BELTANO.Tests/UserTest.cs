@@ -62,22 +62,25 @@ namespace BELTANO.Tests
                     return;
                 answered.Add(form);
                 var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                try
+                var answer = text != null || next.Count == 0 ? null : next.Dequeue();
+                // Answered after this tick, as a window that the answer opens needs the timer again.
+                form.BeginInvoke((Action)(() =>
                 {
-                    if (text != null)
-                        messages.Add((string)text.GetValue(form));
-                    else if (next.Count > 0)
-                        next.Dequeue()(form);
-                    else
-                        messages.Add("unexpected window " + form.Text);
-                }
-                catch (Exception ex)
-                {
-                    failed = failed ?? ex;
-                }
+                    try
+                    {
+                        if (answer != null)
+                            answer(form);
+                        else
+                            messages.Add(text != null ? (string)text.GetValue(form) : "unexpected window " + form.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        failed = failed ?? ex;
+                    }
 
-                if (form.Visible)
-                    form.Close();
+                    if (form.Visible)
+                        form.Close();
+                }));
             };
             timer.Start();
             try
@@ -92,7 +95,7 @@ namespace BELTANO.Tests
 
             if (failed != null)
                 throw new Exception("answering a window failed", failed);
-            Xunit.Assert.Empty(next);
+            Xunit.Assert.True(next.Count == 0, "not answered; shown: " + string.Join(" | ", messages));
             return messages;
         }
     }
