@@ -47,9 +47,14 @@ namespace BELTANO.Tests
             foreach (var file in files)
             {
                 var path = Path.Combine(hosts, name, file);
-                Directory.CreateDirectory(Path.HasExtension(file) ? Path.GetDirectoryName(path) : path);
-                if (Path.HasExtension(file))
-                    File.WriteAllText(path, Path.GetFileName(file));
+                if (!Path.HasExtension(file))
+                {
+                    Directory.CreateDirectory(path);
+                    continue;
+                }
+
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.WriteAllText(path, Path.GetFileName(file));
             }
         }
 
