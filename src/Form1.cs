@@ -119,6 +119,7 @@ namespace BELTANO
 
 			if (My.MySettingsProperty.Settings.genericFTP)
 			{
+				TabControl1.SelectedTab = Generic;
 				TabControl1.TabPages.Remove(United);
 				TabControl1.TabPages.Remove(Eagle);
 				TabControl1.TabPages.Remove(Napa);

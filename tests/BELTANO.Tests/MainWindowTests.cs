@@ -35,6 +35,7 @@ namespace BELTANO.Tests
             {
                 Assert.Single(main.TabControl1.TabPages);
                 Assert.Equal("ASi FTP", main.TabControl1.TabPages[0].Text);
+                Assert.True(main.ButtonBeltaNo.Visible);
             }
         }
 
