@@ -62,9 +62,10 @@ namespace Microsoft.VisualBasic.MyServices
 {
     public class SpecialDirectoriesProxy
     {
+        // The temp folder of the moment, as Windows reads TEMP on each call: Mono's GetTempPath keeps its first answer.
         public string Temp
         {
-            get { return Path.GetTempPath().TrimEnd(Path.DirectorySeparatorChar); }
+            get { return (Environment.GetEnvironmentVariable("TMPDIR") ?? Path.GetTempPath()).TrimEnd(Path.DirectorySeparatorChar); }
         }
 
         public string Desktop
