@@ -96,6 +96,28 @@ namespace BELTANO
 			catch (Exception ex)
 			{
 			}
+
+			try
+			{
+				if (File.Exists($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt"))
+				{
+					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt");
+				}
+			}
+			catch (Exception ex)
+			{
+			}
+
+			try
+			{
+				if (File.Exists($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftps.txt"))
+				{
+					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftps.txt");
+				}
+			}
+			catch (Exception ex)
+			{
+			}
 		}
 
 
@@ -166,7 +188,7 @@ namespace BELTANO
 				myForm = null;
 
 				var ws = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat", false);
-				ws.WriteLine($"ftp -s:{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt > {My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt");
+				ws.WriteLine($"ftp -s:\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt\" > \"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt\"");
 				ws.Flush();
 				ws.Close();
 				var lines = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt", false);
@@ -175,7 +197,7 @@ namespace BELTANO
 				lines.WriteLine(My.MySettingsProperty.Settings.uhpass);
 				lines.WriteLine("cd All_Files/Triad_Out");
 				lines.WriteLine("prompt");
-				lines.WriteLine($"lcd {My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}");
+				lines.WriteLine($"lcd \"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\"");
 				lines.WriteLine($"get {My.MySettingsProperty.Settings.uhcompany}.EFM");
 				lines.WriteLine($"get {My.MySettingsProperty.Settings.uhcompany}.INV");
 				lines.WriteLine($"get {My.MySettingsProperty.Settings.uhcompany}.PCS");
@@ -184,7 +206,7 @@ namespace BELTANO
 				lines.WriteLine(un);
 				lines.WriteLine(pw);
 				lines.WriteLine("cd /alderia/proddata/" + My.MySettingsProperty.Settings.datalib);
-				lines.WriteLine($"lcd {My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}");
+				lines.WriteLine($"lcd \"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\"");
 				lines.WriteLine($"put {My.MySettingsProperty.Settings.uhcompany}.EFM");
 				lines.WriteLine($"put {My.MySettingsProperty.Settings.uhcompany}.INV");
 				lines.WriteLine($"put {My.MySettingsProperty.Settings.uhcompany}.PCS");
@@ -200,11 +222,10 @@ namespace BELTANO
 
 				System.Threading.Thread.Sleep(450);
 
-				var procName = Process.GetProcessesByName("FTP.EXE");
-
 				foreach (int i in Enumerable.Range(0, 4))
 				{
-					if (Enumerable.Count(procName) == 0)
+					var procName = Process.GetProcessesByName("ftp");
+					if (Enumerable.Count(procName) == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt").Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;
@@ -217,6 +238,7 @@ namespace BELTANO
 			}
 			catch (Exception ex)
 			{
+				Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly);
 			}
 		}
 
@@ -273,11 +295,10 @@ namespace BELTANO
 
 				System.Threading.Thread.Sleep(450);
 
-				var procName = Process.GetProcessesByName("FTP.EXE");
-
 				foreach (int i2 in Enumerable.Range(0, 4))
 				{
-					if (Enumerable.Count(procName) == 0)
+					var procName = Process.GetProcessesByName("ftp");
+					if (Enumerable.Count(procName) == 0 && File.ReadAllText(logfile).Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;
@@ -456,6 +477,7 @@ namespace BELTANO
 			}
 			catch (Exception ex)
 			{
+				Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly);
 			}
 		}
 
@@ -509,6 +531,7 @@ namespace BELTANO
 			}
 			catch (Exception ex)
 			{
+				Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly);
 			}
 		}
 
@@ -560,11 +583,10 @@ namespace BELTANO
 
 				System.Threading.Thread.Sleep(450);
 
-				var procName = Process.GetProcessesByName("FTP.EXE");
-
 				foreach (int i3 in Enumerable.Range(0, 4))
 				{
-					if (Enumerable.Count(procName) == 0)
+					var procName = Process.GetProcessesByName("ftp");
+					if (Enumerable.Count(procName) == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftplog.txt").Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;

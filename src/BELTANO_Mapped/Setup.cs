@@ -89,6 +89,11 @@ namespace BELTANO
                 Textuser.Enabled = false;
                 TextPassword.Enabled = false;
             }
+            else
+            {
+                Textuser.Enabled = true;
+                TextPassword.Enabled = true;
+            }
         }
     }
 }

@@ -79,12 +79,15 @@ namespace BELTANO.Tests
         public void ExitDeletesTheLeftoverScripts()
         {
             File.WriteAllText(@"c:\ftp1.bat", "");
-            File.WriteAllText(Temp + "\\PTftps.txt", "");
+            var scripts = new[] { "PTftps.txt", "ftps.txt", "Napaftps.txt" };
+            foreach (var script in scripts)
+                File.WriteAllText(Temp + "\\" + script, "");
             var main = Start();
             main.ExitToolStripMenuItem.PerformClick();
             Assert.True(main.IsDisposed);
             Assert.False(File.Exists(@"c:\ftp1.bat"));
-            Assert.False(File.Exists(Temp + "\\PTftps.txt"));
+            foreach (var script in scripts)
+                Assert.False(File.Exists(Temp + "\\" + script), script + " is left");
         }
     }
 }

@@ -16,6 +16,7 @@ namespace BELTANO.Tests
         private const string Complete = "File transfer complete";
         private static readonly string Desktop = MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
         private readonly string hosts;
+        private readonly string tmpdir = Environment.GetEnvironmentVariable("TMPDIR");
 
         public TransferTests()
         {
@@ -31,6 +32,7 @@ namespace BELTANO.Tests
         public override void Dispose()
         {
             Environment.SetEnvironmentVariable("FTP_HOSTS", null);
+            Environment.SetEnvironmentVariable("TMPDIR", tmpdir);
             foreach (var name in new[] { "ftp1.bat", "ftps.txt", "ftplog.txt", "Napaftp.bat", "Napaftps.txt", "Napaftplog.txt", "PTftp.bat", "PTftps.txt", "PTftplog.txt" })
                 File.Delete(Temp + "\\" + name);
             foreach (var name in new[] { "ACME.EFM", "ACME.INV", "ACME.PCS" })
@@ -157,9 +159,20 @@ namespace BELTANO.Tests
             Assert.False(File.Exists(@"c:\ftp1.bat"));
         }
 
-        [Fact]
-        public void PushToAldeRiaFromUnitedHardwareMovesTheCompanyFiles()
+        [Theory]
+        [InlineData(null)]
+        [InlineData("temp folder")]
+        public void PushToAldeRiaFromUnitedHardwareMovesTheCompanyFiles(string tempFolder)
         {
+            var temp = Temp;
+            if (tempFolder != null)
+            {
+                // A temp folder with a space in its path, as under a user name with one; the cmd stand-in is linked there too.
+                temp = Directory.CreateDirectory(Path.Combine(Work, tempFolder)).FullName;
+                Process.Start(new ProcessStartInfo("ln", $"-s \"{Temp}/ftp1.bat\" \"{temp}/ftp1.bat\"") { UseShellExecute = false }).WaitForExit();
+                Environment.SetEnvironmentVariable("TMPDIR", temp);
+            }
+
             Settings.uhsys = "uh1";
             Settings.uhuser = "uhuser";
             Settings.uhpass = "uhpass";
@@ -169,14 +182,14 @@ namespace BELTANO.Tests
             using (var main = Start())
                 Assert.Equal(new[] { Complete }, Answer(main.ButtonGetUH.PerformClick, LogIn("typeduser", "typedpass")));
 
-            Assert.Equal(new[] { $"ftp -s:{Temp}\\ftps.txt > {Temp}\\ftplog.txt" }, File.ReadAllLines(Temp + "\\ftp1.bat"));
+            Assert.Equal(new[] { $"ftp -s:\"{temp}\\ftps.txt\" > \"{temp}\\ftplog.txt\"" }, File.ReadAllLines(temp + "\\ftp1.bat"));
             Assert.Equal(new[]
             {
-                "open uh1", "uhuser", "uhpass", "cd All_Files/Triad_Out", "prompt", "lcd " + Temp,
+                "open uh1", "uhuser", "uhpass", "cd All_Files/Triad_Out", "prompt", $"lcd \"{temp}\"",
                 "get ACME.EFM", "get ACME.INV", "get ACME.PCS", "close",
-                "open iseries1", "typeduser", "typedpass", "cd /alderia/proddata/LIB1", "lcd " + Temp,
+                "open iseries1", "typeduser", "typedpass", "cd /alderia/proddata/LIB1", $"lcd \"{temp}\"",
                 "put ACME.EFM", "put ACME.INV", "put ACME.PCS", "quit",
-            }, File.ReadAllLines(Temp + "\\ftps.txt"));
+            }, File.ReadAllLines(temp + "\\ftps.txt"));
             foreach (var file in new[] { "ACME.EFM", "ACME.INV", "ACME.PCS" })
                 Arrives(Path.Combine(hosts, "iseries1/alderia/proddata/LIB1", file), file);
         }
@@ -198,6 +211,30 @@ namespace BELTANO.Tests
                 "open iseries1", "typeduser", "typedpass", "cd /alderia/proddata/LIB1/napa", $"put \"{file}\"", "quit",
             }, File.ReadAllLines(Temp + "\\Napaftps.txt"));
             Arrives(Path.Combine(hosts, "iseries1/alderia/proddata/LIB1/napa/picked.txt"), "picked.txt");
+        }
+
+        // A wrong login on the iSeries ends the job with no message.
+        [Theory]
+        [InlineData("United")]
+        [InlineData("Napa")]
+        [InlineData("Patronage")]
+        public void AFailedTransferIsNotToldComplete(string tab)
+        {
+            Settings.uhsys = "uh1";
+            Settings.uhuser = "uhuser";
+            Settings.uhpass = "uhpass";
+            Settings.uhcompany = "ACME";
+            Settings.ptfile = "PATRON.CSV";
+            Host("uh1", "uhuser uhpass", "All_Files/Triad_Out/ACME.EFM");
+            Host("iseries1", "typeduser typedpass", "alderia/proddata/LIB1/napa", "alderia/proddata/LIB1/PATRON.CSV");
+            var file = MakeFile("picked.txt");
+            using (var main = Start())
+            {
+                main.TabControl1.SelectedTab = main.TabControl1.TabPages[tab];
+                var button = tab == "United" ? main.ButtonGetUH : tab == "Napa" ? main.ButtonNapaFTP : main.ButtonGetPTFiles;
+                var answers = tab == "Napa" ? new[] { Pick(file), LogIn("typeduser", "wrong") } : new[] { LogIn("typeduser", "wrong") };
+                Assert.Empty(Answer(button.PerformClick, answers));
+            }
         }
 
         [Theory]
