@@ -40,13 +40,12 @@ namespace BELTANO
             textuhcompany.Text = ms.uhcompany;
             CheckGenericFTP.Checked = ms.genericFTP;
             TextiASP.Text = ms.iasp.Trim();
-            string eagleOption;
-            eagleOption = ms.eagleopt;
-            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(eagleOption, "New", false) == 0)
+            string eagleOption = ms.eagleopt;
+            if (eagleOption == "New")
             {
                 RadioNew.Checked = true;
             }
-            else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(eagleOption, "Old", false) == 0)
+            else if (eagleOption == "Old")
             {
                 RadioOld.Checked = true;
             }

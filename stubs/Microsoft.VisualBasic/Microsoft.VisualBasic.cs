@@ -2,7 +2,6 @@
 // reference assembly. It holds just the members that BELTANO and its My code call, each on the type
 // that declares it in .NET Framework, so that Mono binds the program's calls to it.
 using System;
-using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -42,19 +41,6 @@ namespace Microsoft.VisualBasic.CompilerServices
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class DesignerGeneratedAttribute : Attribute
     {
-    }
-
-    public sealed class Operators
-    {
-        // VB's string comparison: Nothing is the empty string; the result is -1, 0 or 1.
-        public static int CompareString(string Left, string Right, bool TextCompare)
-        {
-            int result = TextCompare
-                ? CultureInfo.CurrentCulture.CompareInfo.Compare(Left ?? "", Right ?? "",
-                    CompareOptions.IgnoreCase | CompareOptions.IgnoreKanaType | CompareOptions.IgnoreWidth)
-                : string.CompareOrdinal(Left ?? "", Right ?? "");
-            return Math.Sign(result);
-        }
     }
 }
 
