@@ -214,18 +214,18 @@ namespace BELTANO
 				lines.Flush();
 				lines.Close();
 				var p = new Process();
-				var system = new ProcessStartInfo();
-				system.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat";
-				system.WindowStyle = ProcessWindowStyle.Hidden;
-				p.StartInfo = system;
+				var startInfo = new ProcessStartInfo();
+				startInfo.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat";
+				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+				p.StartInfo = startInfo;
 				p.Start();
 
 				System.Threading.Thread.Sleep(450);
 
 				foreach (int i in Enumerable.Range(0, 4))
 				{
-					var procName = Process.GetProcessesByName("ftp");
-					if (Enumerable.Count(procName) == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt").Contains("File transfer completed successfully"))
+					var ftpProcesses = Process.GetProcessesByName("ftp");
+					if (ftpProcesses.Length == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt").Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;
@@ -287,18 +287,18 @@ namespace BELTANO
 				lines.Flush();
 				lines.Close();
 				var p = new Process();
-				var system = new ProcessStartInfo();
-				system.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftp.bat";
-				system.WindowStyle = ProcessWindowStyle.Hidden;
-				p.StartInfo = system;
+				var startInfo = new ProcessStartInfo();
+				startInfo.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftp.bat";
+				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+				p.StartInfo = startInfo;
 				p.Start();
 
 				System.Threading.Thread.Sleep(450);
 
-				foreach (int i2 in Enumerable.Range(0, 4))
+				foreach (int i in Enumerable.Range(0, 4))
 				{
-					var procName = Process.GetProcessesByName("ftp");
-					if (Enumerable.Count(procName) == 0 && File.ReadAllText(logfile).Contains("File transfer completed successfully"))
+					var ftpProcesses = Process.GetProcessesByName("ftp");
+					if (ftpProcesses.Length == 0 && File.ReadAllText(logfile).Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;
@@ -387,10 +387,10 @@ namespace BELTANO
 				lines.Close();
 				lines = null;
 				var p = new Process();
-				var system = new ProcessStartInfo();
-				system.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat";
-				system.WindowStyle = ProcessWindowStyle.Hidden;
-				p.StartInfo = system;
+				var startInfo = new ProcessStartInfo();
+				startInfo.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat";
+				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+				p.StartInfo = startInfo;
 				p.Start();
 
 				System.Threading.Thread.Sleep(450);
@@ -575,18 +575,18 @@ namespace BELTANO
 				lines.Close();
 				lines = null;
 				var p = new Process();
-				var system = new ProcessStartInfo();
-				system.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftp.bat";
-				system.WindowStyle = ProcessWindowStyle.Hidden;
-				p.StartInfo = system;
+				var startInfo = new ProcessStartInfo();
+				startInfo.FileName = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftp.bat";
+				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+				p.StartInfo = startInfo;
 				p.Start();
 
 				System.Threading.Thread.Sleep(450);
 
-				foreach (int i3 in Enumerable.Range(0, 4))
+				foreach (int i in Enumerable.Range(0, 4))
 				{
-					var procName = Process.GetProcessesByName("ftp");
-					if (Enumerable.Count(procName) == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftplog.txt").Contains("File transfer completed successfully"))
+					var ftpProcesses = Process.GetProcessesByName("ftp");
+					if (ftpProcesses.Length == 0 && File.ReadAllText($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftplog.txt").Contains("File transfer completed successfully"))
 					{
 						MessageBox.Show("File transfer complete", "File Transfer Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						break;
