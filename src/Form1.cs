@@ -192,7 +192,7 @@ namespace BELTANO
 				ws.Flush();
 				ws.Close();
 				var lines = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt", false);
-				lines.WriteLine($"open " + My.MySettingsProperty.Settings.uhsys);
+				lines.WriteLine("open " + My.MySettingsProperty.Settings.uhsys);
 				lines.WriteLine(My.MySettingsProperty.Settings.uhuser);
 				lines.WriteLine(My.MySettingsProperty.Settings.uhpass);
 				lines.WriteLine("cd All_Files/Triad_Out");
@@ -274,7 +274,7 @@ namespace BELTANO
 				var ws = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftp.bat", false);
 				ftpsPath = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftps.txt";
 				logfile = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftplog.txt";
-				ws.WriteLine("ftp -s:\"" + ftpsPath + "\"" + " > " + "\"" + logfile + "\"");
+				ws.WriteLine($"ftp -s:\"{ftpsPath}\" > \"{logfile}\"");
 				ws.Flush();
 				ws.Close();
 				var lines = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftps.txt", false);
@@ -282,7 +282,7 @@ namespace BELTANO
 				lines.WriteLine(un);
 				lines.WriteLine(pw);
 				lines.WriteLine("cd /alderia/proddata/" + My.MySettingsProperty.Settings.datalib + "/napa");
-				lines.WriteLine($"put {"\""}{filename}{"\""}");
+				lines.WriteLine($"put \"{filename}\"");
 				lines.WriteLine("quit");
 				lines.Flush();
 				lines.Close();
@@ -347,7 +347,7 @@ namespace BELTANO
 
 				myForm = null;
 				var ws = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftp1.bat", false);
-				ws.WriteLine($"ftp -s:\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt\"" + " > " + $"\"{ My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt\"");
+				ws.WriteLine($"ftp -s:\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt\" > \"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftplog.txt\"");
 				ws.Flush();
 				ws.Close();
 				var lines = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt", false);
@@ -358,11 +358,11 @@ namespace BELTANO
 				{
 					if (My.MySettingsProperty.Settings.ECL)
 					{
-						lines.WriteLine($"cd {$"/{My.MySettingsProperty.Settings.iasp}"}/alderia/proddata/" + My.MySettingsProperty.Settings.datalib + "/ECL/");
+						lines.WriteLine($"cd /{My.MySettingsProperty.Settings.iasp}/alderia/proddata/" + My.MySettingsProperty.Settings.datalib + "/ECL/");
 					}
 					else
 					{
-						lines.WriteLine($"cd {$"/{My.MySettingsProperty.Settings.iasp}"}/alderia/proddata/" + My.MySettingsProperty.Settings.datalib);
+						lines.WriteLine($"cd /{My.MySettingsProperty.Settings.iasp}/alderia/proddata/" + My.MySettingsProperty.Settings.datalib);
 					}
 				}
 				else if (My.MySettingsProperty.Settings.ECL)
@@ -374,12 +374,12 @@ namespace BELTANO
 
 				if (!My.MySettingsProperty.Settings.ECL)
 				{
-					lines.WriteLine($"put {"\""}{filename}{"\""}");
+					lines.WriteLine($"put \"{filename}\"");
 				}
 				else
 				{
 					lines.WriteLine("prompt");
-					lines.WriteLine($"mput {"\""}{"Z:\\*.*"}{"\""}");
+					lines.WriteLine("mput \"Z:\\*.*\"");
 				}
 
 				lines.WriteLine("quit");
@@ -494,7 +494,7 @@ namespace BELTANO
 					ws.WriteLine(@"ftp -s:C:\ftps.txt");
 					ws.Flush();
 					ws.Close();
-					if ((My.MySettingsProperty.Settings.eagleopt ?? "") == "New")
+					if (My.MySettingsProperty.Settings.eagleopt == "New")
 					{
 						var lines = new StreamWriter(@"c:\ftps.txt", false);
 						lines.WriteLine("open " + My.MySettingsProperty.Settings.iseries);
@@ -553,7 +553,7 @@ namespace BELTANO
 
 				myForm = null;
 				var ws = new StreamWriter($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftp.bat", false);
-				ws.WriteLine($"ftp -s:\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftps.txt\"" + " > " + $"\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftplog.txt\"");
+				ws.WriteLine($"ftp -s:\"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftps.txt\" > \"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftplog.txt\"");
 				ws.Flush();
 				ws.Close();
 				string ptFile = $"{My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop}\\{My.MySettingsProperty.Settings.ptfile}";
@@ -568,7 +568,7 @@ namespace BELTANO
 					lines.WriteLine($"get {My.MySettingsProperty.Settings.ptfile} \"{ptFile}\"");
 				}
 				else
-					lines.WriteLine($"get {My.MySettingsProperty.Settings.ptfile} \"{ptFile}\" " + "(rep");
+					lines.WriteLine($"get {My.MySettingsProperty.Settings.ptfile} \"{ptFile}\" (rep");
 
 				lines.WriteLine("quit");
 				lines.Flush();
