@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -60,7 +59,7 @@ namespace BELTANO
 					File.Delete(@"c:\ftp1.bat");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 
@@ -71,7 +70,7 @@ namespace BELTANO
 					File.Delete(@"c:\ftps.txt");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 
@@ -82,7 +81,7 @@ namespace BELTANO
 					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftp.bat");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 
@@ -93,7 +92,7 @@ namespace BELTANO
 					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\PTftps.txt");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 
@@ -104,7 +103,7 @@ namespace BELTANO
 					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\ftps.txt");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 
@@ -115,7 +114,7 @@ namespace BELTANO
 					File.Delete($"{My.MyProject.Computer.FileSystem.SpecialDirectories.Temp}\\Napaftps.txt");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 		}
